@@ -24,7 +24,7 @@ public class CheatDetecConfig {
 		        // null, so callers must null-check.
 		        return dictionary[Id];
 		    }
-		    catch (Exception e)
+		    catch (Exception)
 		    {
 		        Debug.LogError("CheatDetecConfig not contains Id:" + Id);
 		        return null;

@@ -18,7 +18,7 @@ public class CheatNameConfig {
 		        // A missing Id logs an error and returns null rather than throwing.
 		        return dictionary[Id];
 		    }
-		    catch (Exception e)
+		    catch (Exception)
 		    {
 		        Debug.LogError("CheatNameConfig not contains Id:" + Id);
 		        return null;

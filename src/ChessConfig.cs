@@ -29,7 +29,7 @@ public class ChessConfig {
 		        // caller gets null.
 		        return dictionary[Id];
 		    }
-		    catch (Exception e)
+		    catch (Exception)
 		    {
 		        Debug.LogError("ChessConfig not contains Id:" + Id);
 		        return null;

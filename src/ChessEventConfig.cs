@@ -26,7 +26,7 @@ public class ChessEventConfig {
 		        // An unknown Id logs and yields null instead of an exception.
 		        return dictionary[Id];
 		    }
-		    catch (Exception e)
+		    catch (Exception)
 		    {
 		        Debug.LogError("ChessEventConfig not contains Id:" + Id);
 		        return null;

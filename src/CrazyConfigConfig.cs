@@ -18,7 +18,7 @@ public class CrazyConfigConfig {
 		        // for null first.
 		        return dictionary[Id];
 		    }
-		    catch (Exception e)
+		    catch (Exception)
 		    {
 		        Debug.LogError("CrazyConfigConfig not contains Id:" + Id);
 		        return null;

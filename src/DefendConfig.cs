@@ -30,7 +30,7 @@ public class DefendConfig {
 		        // needs a null check first.
 		        return dictionary[Id];
 		    }
-		    catch (Exception e)
+		    catch (Exception)
 		    {
 		        Debug.LogError("DefendConfig not contains Id:" + Id);
 		        return null;

@@ -23,7 +23,7 @@ public class DefendRewardConfig {
 		        // scanning GetValues.
 		        return dictionary[Id];
 		    }
-		    catch (Exception e)
+		    catch (Exception)
 		    {
 		        Debug.LogError("DefendRewardConfig not contains Id:" + Id);
 		        return null;
