@@ -7,7 +7,7 @@ using System;
 /// Rows are keyed by Id in a static dictionary shared by all callers; this type only reads it, so
 /// filling it happens elsewhere.
 /// </summary>
-[System.SerializableAttribute()]
+[Serializable]
 public class CheatDetecConfig {
     public int Id;
     public int VipFloor;

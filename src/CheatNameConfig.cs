@@ -7,7 +7,7 @@ using System;
 /// One row per blocked name, looked up by Id; the name itself is not indexed, so matching a name
 /// means scanning GetValues.
 /// </summary>
-[System.SerializableAttribute()]
+[Serializable]
 public class CheatNameConfig {
     public int Id;
     public string Name;

@@ -7,7 +7,7 @@ using System;
 /// One row per chess-board stage; nothing here checks that EventFloor is at most EventRoof or that
 /// the Pct fields stay in any range.
 /// </summary>
-[System.SerializableAttribute()]
+[Serializable]
 public class ChessConfig {
     public int Id;
     public int Level;

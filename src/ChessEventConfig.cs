@@ -7,7 +7,7 @@ using System;
 /// One row per chess event; Weight is stored as given, so a zero or negative weight is not rejected
 /// here.
 /// </summary>
-[System.SerializableAttribute()]
+[Serializable]
 public class ChessEventConfig {
     public int Id;
     public string Name;

@@ -6,7 +6,7 @@ using System;
 /// <summary>
 /// Tuning values kept as strings by Id; parsing into numbers is left to callers.
 /// </summary>
-[System.SerializableAttribute()]
+[Serializable]
 public class CrazyConfigConfig {
     public int Id;
     public string Value;

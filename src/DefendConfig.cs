@@ -7,7 +7,7 @@ using System;
 /// One row per defence stage; the array fields are stored as given and nothing here checks that
 /// their lengths match.
 /// </summary>
-[System.SerializableAttribute()]
+[Serializable]
 public class DefendConfig {
     public int Id;
     public int Data;

@@ -7,7 +7,7 @@ using System;
 /// One row per rank band; nothing here checks that RankMin is at most RankMax or that bands do not
 /// overlap.
 /// </summary>
-[System.SerializableAttribute()]
+[Serializable]
 public class DefendRewardConfig {
     public int Id;
     public int RankMax;
